@@ -212,6 +212,52 @@ namespace CALTEVIA.Kern.API
     }
 
     /// <summary>
+    /// Token de acceso.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.18.0 (Newtonsoft.Json v12.0.0.2)")]
+    public class TokenModel 
+    {
+        #pragma warning disable // Disable all warnings
+
+        [Newtonsoft.Json.JsonProperty("token", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string Token { get; set; }
+    }
+
+    /// <summary>
+    /// Prerreserva.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.18.0 (Newtonsoft.Json v12.0.0.2)")]
+    public class PrebookingModel 
+    {
+        #pragma warning disable // Disable all warnings
+
+        [Newtonsoft.Json.JsonProperty("codigoBarras", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string CodigoBarras { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("idPaquete", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string IdPaquete { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("idPedido", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string IdPedido { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("clave1", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string Clave1 { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("plu", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string Plu { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("eshop", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string Eshop { get; set; }
+    }
+
+    /// <summary>
     /// Tracking Model.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.18.0 (Newtonsoft.Json v12.0.0.2)")]

@@ -47,7 +47,7 @@ namespace ConnectionService
         {
             try
             {
-                var client = new Client("https://parcel-api.example", new HttpClient(), null);
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), null);
                 var tokenResult = await client.CreateTokenAsync(new LoginModel()
                 {
                     ApiKey = apiKey,
@@ -84,10 +84,7 @@ namespace ConnectionService
         {
             var parcels = await Locker.API.LockerAPI.GetParcelsAsync().ConfigureAwait(true);
 
-            // Parallel.ForEach with an async lambda does not wait for the awaited work. This
-            // method can therefore return before all create calls have finished, and exceptions
-            // raised after the first await are not observed here.
-            Parallel.ForEach(preParcels, async p =>
+            await Task.WhenAll(preParcels.Select(async p =>
             {
                 // Matching is by exact barcode equality against the locker parcel Number.
                 var check = parcels.Any(item => item.Number == p.CodigoBarras);
@@ -105,7 +102,7 @@ namespace ConnectionService
                     var created = await Locker.API.LockerAPI.CreateParcelAsync(model).ConfigureAwait(true);
                     _logger.LogInformation("Parcel Created: " + created);
                 }
-            });
+            }));
         }
 
         /// <summary>
@@ -117,7 +114,7 @@ namespace ConnectionService
         {
             try
             {
-                var client = new Client("https://parcel-api.example", new HttpClient(), GetToken());
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), GetToken());
                 var prebookingMpdels = await client.GetprebookingAsync();
                 if (prebookingMpdels != null)
                 {
@@ -158,27 +155,26 @@ namespace ConnectionService
         {
             var parcels = await Locker.API.LockerAPI.GetParcelsAsync().ConfigureAwait(true);
 
-            Parallel.ForEach(parcelModels, async p =>
+            await Task.WhenAll(parcelModels.Select(async p =>
             {
                 // A new client and a new HttpClient are created per item, each carrying the
                 // current token.
-                var client = new Client("https://parcel-api.example", new HttpClient(), GetToken());
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), GetToken());
                 var elem = parcels.Find(item => item.Number == p.Codigobarras);
                 if (elem != null)
                 {
                     await UpdateParcel(client, p, elem);
                 }
-            });
-            // This loop starts without waiting for the async bodies of the first loop to complete.
-            Parallel.ForEach(preParcels, async p =>
+            }));
+            await Task.WhenAll(preParcels.Select(async p =>
             {
-                var client = new Client("https://parcel-api.example", new HttpClient(), GetToken());
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), GetToken());
                 var elem = parcels.Find(item => item.Number == p.CodigoBarras);
                 if (elem != null)
                 {
                     await UpdateParcel(client, p, elem);
                 }
-            });
+            }));
         }
 
         /// <summary>
@@ -468,13 +464,13 @@ namespace ConnectionService
 
         /// <summary>
         /// Reservation counterpart of the prebooking creator, with the same single snapshot and the
-        /// same fire-and-forget parallel bodies.
+        /// same parallel bodies.
         /// </summary>
         public async Task CreateParcelsParallel(List<ParcelModel> parcelModels)
         {
             var parcels = await Locker.API.LockerAPI.GetParcelsAsync().ConfigureAwait(true);
 
-            Parallel.ForEach(parcelModels, async p =>
+            await Task.WhenAll(parcelModels.Select(async p =>
             {
                 var check = parcels.Any(item => item.Number == p.Codigobarras);
 
@@ -491,7 +487,7 @@ namespace ConnectionService
                     var created = await Locker.API.LockerAPI.CreateParcelAsync(model).ConfigureAwait(true);
                     _logger.LogInformation("Parcel Created: " + created);
                 }
-            });
+            }));
         }
 
         /// <summary>
@@ -502,7 +498,7 @@ namespace ConnectionService
         {
             try
             {
-                var client = new Client("https://parcel-api.example", new HttpClient(), GetToken());
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), GetToken());
                 var reservation = await client.GetreservaAsync();
                 if (reservation != null)
                 {
@@ -526,7 +522,7 @@ namespace ConnectionService
         {
             try
             {
-                var client = new Client("https://parcel-api.example", new HttpClient(), GetToken());
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), GetToken());
                 await client.GetboxconfigurationpluAsync().ConfigureAwait(true);
             }
             catch (ApiException ex)

@@ -86,4 +86,103 @@ namespace CALTEVIA.Kern.API.Model
         [JsonProperty("email")]
         public string Email;
     }
+
+    /// <summary>
+    /// Reserva: un bulto con su multirreserva.
+    /// </summary>
+    public class ParcelModel : Bulto
+    {
+        [JsonProperty("idmulti")]
+        public string Idmulti;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.18.0 (Newtonsoft.Json v12.0.0.2)")]
+    public class LstMultibulto 
+    {
+    }
+
+    /// <summary>
+    /// Información de un cambio de estado de la reserva.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.18.0 (Newtonsoft.Json v12.0.0.2)")]
+    public class ParcelUpdateModel 
+    {
+        #pragma warning disable // Disable all warnings
+
+        [Newtonsoft.Json.JsonProperty("idSync", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string IdSync { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("idMulti", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string IdMulti { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("tipoInformacion", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public int? TipoInformacion { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("idReserva", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string IdReserva { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("info", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string Info { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("fecha", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public System.DateTimeOffset? Fecha { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("puertaAbierta", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public bool? PuertaAbierta { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("conPaquete", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public bool? ConPaquete { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("nuevaPuerta", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public int? NuevaPuerta { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("registrado", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public bool? Registrado { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("codigoBarras", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string CodigoBarras { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("reservaId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string ReservaId { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("pin", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string Pin { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("caliente", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public bool? Caliente { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("puerta", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string Puerta { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("plu", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string Plu { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("eshop", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public string Eshop { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("sinSensores", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public bool? SinSensores { get; set; }
+        
+        [Newtonsoft.Json.JsonProperty("lstMultibulto", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        
+        public System.Collections.Generic.ICollection<LstMultibulto> LstMultibulto { get; set; }
+    }
 }

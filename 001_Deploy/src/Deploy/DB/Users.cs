@@ -1,0 +1,8 @@
+#nullable disable
+
+namespace Deploy.DB
+{
+    public partial class Users
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace DALRINOR.TrackTrace.Model
+{
+    /// <summary>
+    /// AdditionalInfo
+    /// </summary>
+    [DataContract(Name = "AdditionalInfo")]
+    public class AdditionalInfo
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace DALRINOR.TrackTrace.Model
+{
+    /// <summary>
+    /// CustomValue
+    /// </summary>
+    [DataContract(Name = "CustomValue")]
+    public class CustomValue
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace DALRINOR.TrackTrace.Model
+{
+    /// <summary>
+    /// CustomsState
+    /// </summary>
+    [DataContract(Name = "CustomsState")]
+    public class CustomsState
+    {
+    }
+}

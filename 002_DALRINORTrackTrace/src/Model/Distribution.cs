@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace DALRINOR.TrackTrace.Model
+{
+    /// <summary>
+    /// Distribution
+    /// </summary>
+    [DataContract(Name = "Distribution")]
+    public class Distribution
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace DALRINOR.TrackTrace.Model
+{
+    /// <summary>
+    /// DocumentInformation
+    /// </summary>
+    [DataContract(Name = "DocumentInformation")]
+    public class DocumentInformation
+    {
+    }
+}

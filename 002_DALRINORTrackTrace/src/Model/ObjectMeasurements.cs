@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace DALRINOR.TrackTrace.Model
+{
+    /// <summary>
+    /// ObjectMeasurements
+    /// </summary>
+    [DataContract(Name = "ObjectMeasurements")]
+    public class ObjectMeasurements
+    {
+    }
+}

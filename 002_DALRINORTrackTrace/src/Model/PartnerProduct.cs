@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace DALRINOR.TrackTrace.Model
+{
+    /// <summary>
+    /// PartnerProduct
+    /// </summary>
+    [DataContract(Name = "PartnerProduct")]
+    public class PartnerProduct
+    {
+    }
+}

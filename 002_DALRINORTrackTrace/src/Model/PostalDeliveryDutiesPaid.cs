@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace DALRINOR.TrackTrace.Model
+{
+    /// <summary>
+    /// PostalDeliveryDutiesPaid
+    /// </summary>
+    [DataContract(Name = "PostalDeliveryDutiesPaid")]
+    public class PostalDeliveryDutiesPaid
+    {
+    }
+}

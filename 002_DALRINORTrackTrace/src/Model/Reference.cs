@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace DALRINOR.TrackTrace.Model
+{
+    /// <summary>
+    /// Reference
+    /// </summary>
+    [DataContract(Name = "Reference")]
+    public class Reference
+    {
+    }
+}

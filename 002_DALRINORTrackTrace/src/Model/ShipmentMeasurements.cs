@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace DALRINOR.TrackTrace.Model
+{
+    /// <summary>
+    /// ShipmentMeasurements
+    /// </summary>
+    [DataContract(Name = "ShipmentMeasurements")]
+    public class ShipmentMeasurements
+    {
+    }
+}

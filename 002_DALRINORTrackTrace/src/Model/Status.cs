@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace DALRINOR.TrackTrace.Model
+{
+    /// <summary>
+    /// Status
+    /// </summary>
+    [DataContract(Name = "Status")]
+    public class Status
+    {
+    }
+}
