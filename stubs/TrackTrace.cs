@@ -20,6 +20,7 @@ namespace Stubs
                 var evt = (await JsonNode.ParseAsync(request.Body)).AsObject();
                 var number = (string)evt["objectNumber"] ?? (string)evt["object"]?["objectNumber"];
                 if (number == null) return Results.BadRequest();
+                evt["objectNumber"] = number;
                 lock (_events)
                 {
                     _events.Add(evt);
@@ -45,7 +46,7 @@ namespace Stubs
             {
                 lock (_events)
                 {
-                    var last = _events.LastOrDefault(e => ((string)e["objectNumber"] ?? (string)e["object"]?["objectNumber"]) == objectNumber
+                    var last = _events.LastOrDefault(e => (string)e["objectNumber"] == objectNumber
                         && (eventTypeCode == null || (string)e["eventTypeCode"] == eventTypeCode));
                     return last == null ? Results.NotFound() : Program.Json(last.DeepClone());
                 }
