@@ -32,7 +32,7 @@ namespace Tests
             }
             var host = ConnectionService.Program.CreateHostBuilder(new[]
             {
-                "--contentRoot", Path.GetTempPath(), "--urls", "http://127.0.0.1:0",
+                "--contentRoot", Directory.CreateTempSubdirectory().FullName, "--urls", "http://127.0.0.1:0",
                 "--ConnectionStrings:Deploy", ConnectionString,
                 "--LockerAPIAddress", stub.Url, "--LockerAPIToken", "lt",
                 "--KernAPIAddress", stub.Url, "--KernAPIInterval", "0.3",

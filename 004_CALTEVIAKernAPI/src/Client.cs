@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Net.Http;
-using System.Linq;
 using Newtonsoft.Json;
 using CALTEVIA.Kern.API.Model;
 
@@ -13,14 +10,12 @@ namespace CALTEVIA.Kern.API
         private string _baseUrl = "";
         private System.Net.Http.HttpClient _httpClient;
         private string _token;
-        private System.Lazy<Newtonsoft.Json.JsonSerializerSettings> _settings;
 
         public Client(string baseUrl, System.Net.Http.HttpClient httpClient, string token)
         {
             BaseUrl = baseUrl; 
             _httpClient = httpClient; 
             _token = token;
-            _settings = new System.Lazy<Newtonsoft.Json.JsonSerializerSettings>(() => new Newtonsoft.Json.JsonSerializerSettings());
         }
 
         public string BaseUrl 
@@ -33,7 +28,7 @@ namespace CALTEVIA.Kern.API
         /// <exception cref="ApiException">A server side error occurred.</exception>
         public System.Threading.Tasks.Task<TokenModel> CreateTokenAsync(LoginModel body, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return SendAsync<TokenModel>("POST", "api/token", JsonConvert.SerializeObject(body, _settings.Value), false, cancellationToken);
+            return SendAsync<TokenModel>("POST", "api/token", JsonConvert.SerializeObject(body), false, cancellationToken);
         }
 
         /// <summary>Prerreservas pendientes.</summary>
@@ -95,7 +90,7 @@ namespace CALTEVIA.Kern.API
                         throw new ApiException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseData_, headers_, null);
                     try
                     {
-                        return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(responseData_, _settings.Value);
+                        return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(responseData_);
                     }
                     catch (System.Exception exception_)
                     {
