@@ -18,10 +18,11 @@ namespace ConnectionService
             instance = this;
             _configuration = configuration;
 
+            ServiceReference1.SubmissionManagerClient.Address = _configuration.GetValue<string>("SMSAddress");
+
             // Assigned to a static field, so each construction replaces the shared client; keys
             // SMSUser, SMSPass and SMSName are read once, here, and later configuration changes
             // are not picked up.
-            ServiceReference1.SubmissionManagerClient.Address = _configuration.GetValue<string>("SMSAddress");
             SmsService = new AlticeWebService(_configuration.GetValue<string>("SMSUser"),
                                           _configuration.GetValue<string>("SMSPass"),
                                           _configuration.GetValue<string>("SMSName"));
