@@ -18,14 +18,15 @@ namespace Tests
             ""K2"": { ""prebookings"": [ { ""codigoBarras"": ""PB2"", ""clave1"": ""1"" } ], ""reservations"": [] } } }";
 
         /// <summary>
-        /// Replaces the lockers of the database with K1 and a deleted K2, then starts the program's host.
+        /// Replaces the lockers of the database with one without a name, K1 and a deleted K2, then
+        /// starts the program's host.
         /// </summary>
         private static async Task<IHost> StartProgram(Stub stub)
         {
             using (var connection = new MySqlConnection(ConnectionString))
             {
                 await connection.OpenAsync();
-                using var command = new MySqlCommand("DELETE FROM locker; INSERT INTO locker (Name, IsDeleted, CreatedAt, UpdatedAt) VALUES (@k1, 0, NOW(), NOW()), (@k2, 1, NOW(), NOW());", connection);
+                using var command = new MySqlCommand("DELETE FROM locker; INSERT INTO locker (Name, IsDeleted, CreatedAt, UpdatedAt) VALUES (NULL, 0, NOW(), NOW()), (@k1, 0, NOW(), NOW()), (@k2, 1, NOW(), NOW());", connection);
                 command.Parameters.AddWithValue("@k1", "K1 --| Somewhere");
                 command.Parameters.AddWithValue("@k2", "K2 --| Elsewhere");
                 await command.ExecuteNonQueryAsync();
@@ -55,7 +56,7 @@ namespace Tests
         }
 
         [Fact]
-        public async Task BookingsBecomeParcelsOnce_DeletedLockerLeftAlone()
+        public async Task BookingsBecomeParcelsOnce_BrokenLockerSkipped_DeletedLockerLeftAlone()
         {
             await using var stub = await Stub.StartAsync(Data);
             using var host = await StartProgram(stub);
