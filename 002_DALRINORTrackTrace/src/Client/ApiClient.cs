@@ -27,14 +27,13 @@ namespace DALRINOR.TrackTrace.Client
             _baseUrl = basePath;
         }
 
-        private HttpRequestMessage NewRequest(HttpMethod method, string path, RequestOptions options, IReadableConfiguration configuration)
+        private HttpRequestMessage NewRequest(HttpMethod method, string path, RequestOptions options)
         {
-            var basePath = _baseUrl;
             foreach (var pathParam in options.PathParameters)
                 path = path.Replace("{" + pathParam.Key + "}", Uri.EscapeDataString(pathParam.Value));
 
             var query = string.Join("&", options.QueryParameters.SelectMany(q => q.Value.Select(v => Uri.EscapeDataString(q.Key) + "=" + Uri.EscapeDataString(v))));
-            var request = new HttpRequestMessage(method, basePath.TrimEnd('/') + path + (query.Length > 0 ? "?" + query : ""));
+            var request = new HttpRequestMessage(method, _baseUrl.TrimEnd('/') + path + (query.Length > 0 ? "?" + query : ""));
 
             string contentType = "application/json";
             foreach (var header in options.HeaderParameters)
@@ -72,7 +71,7 @@ namespace DALRINOR.TrackTrace.Client
         /// </summary>
         public Task<ApiResponse<T>> GetAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default)
         {
-            return ExecAsync<T>(NewRequest(HttpMethod.Get, path, options, configuration), cancellationToken);
+            return ExecAsync<T>(NewRequest(HttpMethod.Get, path, options), cancellationToken);
         }
 
         /// <summary>
@@ -80,7 +79,7 @@ namespace DALRINOR.TrackTrace.Client
         /// </summary>
         public Task<ApiResponse<T>> PostAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default)
         {
-            return ExecAsync<T>(NewRequest(HttpMethod.Post, path, options, configuration), cancellationToken);
+            return ExecAsync<T>(NewRequest(HttpMethod.Post, path, options), cancellationToken);
         }
 
         /// <summary>
