@@ -1,6 +1,7 @@
 using DALRINOR.TrackTrace.Api;
 using DALRINOR.TrackTrace.Client;
 using DALRINOR.TrackTrace.Model;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Tests
@@ -56,6 +57,19 @@ namespace Tests
             Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.GetLastEventAsync("UNKNOWN"))).ErrorCode);
             Assert.Equal(400, Assert.Throws<ApiException>(() => api.EventsSearch(null)).ErrorCode);
             Assert.Equal(400, (await Assert.ThrowsAsync<ApiException>(() => api.InsertEventsAsync(null))).ErrorCode);
+        }
+
+        [Theory]
+        [InlineData(typeof(Customs), @"{ ""referenceNumber"": [{ ""type"": ""T"" }] }")]
+        [InlineData(typeof(ItemAttributeInfo), @"{ ""contentPiece"": [{}] }")]
+        [InlineData(typeof(DALRINOR.TrackTrace.Model.Object), @"{ ""events"": [{ ""eventTypeCode"": ""A"" }] }")]
+        [InlineData(typeof(Shipment), @"{ ""objects"": [{ ""objectNumber"": ""O1"" }] }")]
+        [InlineData(typeof(TaxingAuthorityInformation), @"{ ""observations"": [""x""] }")]
+        [InlineData(typeof(WebGuideInfo), @"{ ""usedNumbering"": [""1"", ""2""] }")]
+        public void ModelsReadFromTheSameDataAreOneKey(Type type, string json)
+        {
+            // Each read holds its own lists with equal items.
+            Assert.Single(new HashSet<object> { JsonConvert.DeserializeObject(json, type), JsonConvert.DeserializeObject(json, type) });
         }
     }
 }

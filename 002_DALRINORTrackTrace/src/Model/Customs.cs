@@ -704,17 +704,17 @@ namespace DALRINOR.TrackTrace.Model {
             if (this.IsSampling != null)
                 hashCode = hashCode * 59 + this.IsSampling.GetHashCode();
             if (this.MissingDocuments != null)
-                hashCode = hashCode * 59 + this.MissingDocuments.GetHashCode();
+                hashCode = hashCode * 59 + this.MissingDocuments.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             if (this.TransportationFacility != null)
                 hashCode = hashCode * 59 + this.TransportationFacility.GetHashCode();
             if (this.CustomsStates != null)
-                hashCode = hashCode * 59 + this.CustomsStates.GetHashCode();
+                hashCode = hashCode * 59 + this.CustomsStates.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             if (this.Payments != null)
-                hashCode = hashCode * 59 + this.Payments.GetHashCode();
+                hashCode = hashCode * 59 + this.Payments.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             if (this.CustomsValues != null)
-                hashCode = hashCode * 59 + this.CustomsValues.GetHashCode();
+                hashCode = hashCode * 59 + this.CustomsValues.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             if (this.Notifications != null)
-                hashCode = hashCode * 59 + this.Notifications.GetHashCode();
+                hashCode = hashCode * 59 + this.Notifications.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             if (this.IsOCRRejected != null)
                 hashCode = hashCode * 59 + this.IsOCRRejected.GetHashCode();
             if (this.OcrRejectionType != null)
@@ -728,11 +728,11 @@ namespace DALRINOR.TrackTrace.Model {
             if (this.HasSDSSubmission != null)
                 hashCode = hashCode * 59 + this.HasSDSSubmission.GetHashCode();
             if (this.ReferenceNumber != null)
-                hashCode = hashCode * 59 + this.ReferenceNumber.GetHashCode();
+                hashCode = hashCode * 59 + this.ReferenceNumber.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             if (this.SdsMessageRequest != null)
-                hashCode = hashCode * 59 + this.SdsMessageRequest.GetHashCode();
+                hashCode = hashCode * 59 + this.SdsMessageRequest.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             if (this.SdsMessageResponse != null)
-                hashCode = hashCode * 59 + this.SdsMessageResponse.GetHashCode();
+                hashCode = hashCode * 59 + this.SdsMessageResponse.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             if (this.Expedition != null)
                 hashCode = hashCode * 59 + this.Expedition.GetHashCode();
             if (this.UpuTrackingStatus != null)

@@ -430,9 +430,9 @@ namespace DALRINOR.TrackTrace.Model
                 if (this.AlternateIDType != null)
                     hashCode = hashCode * 59 + this.AlternateIDType.GetHashCode();
                 if (this.ContentPiece != null)
-                    hashCode = hashCode * 59 + this.ContentPiece.GetHashCode();
+                    hashCode = hashCode * 59 + this.ContentPiece.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.AssociatedDocuments != null)
-                    hashCode = hashCode * 59 + this.AssociatedDocuments.GetHashCode();
+                    hashCode = hashCode * 59 + this.AssociatedDocuments.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.TotalDeclaredValue != null)
                     hashCode = hashCode * 59 + this.TotalDeclaredValue.GetHashCode();
                 if (this.AdditionalFees != null)

@@ -648,7 +648,7 @@ namespace DALRINOR.TrackTrace.Model
                 if (this.CustomsInformation != null)
                     hashCode = hashCode * 59 + this.CustomsInformation.GetHashCode();
                 if (this.Events != null)
-                    hashCode = hashCode * 59 + this.Events.GetHashCode();
+                    hashCode = hashCode * 59 + this.Events.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.FormCode != null)
                     hashCode = hashCode * 59 + this.FormCode.GetHashCode();
                 if (this.IsActive != null)
@@ -662,7 +662,7 @@ namespace DALRINOR.TrackTrace.Model
                 if (this.Pic != null)
                     hashCode = hashCode * 59 + this.Pic.GetHashCode();
                 if (this.ObjectRelabellings != null)
-                    hashCode = hashCode * 59 + this.ObjectRelabellings.GetHashCode();
+                    hashCode = hashCode * 59 + this.ObjectRelabellings.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Observations != null)
                     hashCode = hashCode * 59 + this.Observations.GetHashCode();
                 if (this.Order != null)
@@ -676,15 +676,15 @@ namespace DALRINOR.TrackTrace.Model
                 if (this.ReturnAddress != null)
                     hashCode = hashCode * 59 + this.ReturnAddress.GetHashCode();
                 if (this.References != null)
-                    hashCode = hashCode * 59 + this.References.GetHashCode();
+                    hashCode = hashCode * 59 + this.References.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.RelatedObjects != null)
-                    hashCode = hashCode * 59 + this.RelatedObjects.GetHashCode();
+                    hashCode = hashCode * 59 + this.RelatedObjects.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.SecondDeliveryAddress != null)
                     hashCode = hashCode * 59 + this.SecondDeliveryAddress.GetHashCode();
                 if (this.Sender != null)
                     hashCode = hashCode * 59 + this.Sender.GetHashCode();
                 if (this.Seps != null)
-                    hashCode = hashCode * 59 + this.Seps.GetHashCode();
+                    hashCode = hashCode * 59 + this.Seps.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Shipment != null)
                     hashCode = hashCode * 59 + this.Shipment.GetHashCode();
                 if (this.ShipmentNumber != null)
@@ -712,7 +712,7 @@ namespace DALRINOR.TrackTrace.Model
                 if (this.ItemAttributeInfo != null)
                     hashCode = hashCode * 59 + this.ItemAttributeInfo.GetHashCode();
                 if (this.PartnerProducts != null)
-                    hashCode = hashCode * 59 + this.PartnerProducts.GetHashCode();
+                    hashCode = hashCode * 59 + this.PartnerProducts.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.DecisionRule != null)
                     hashCode = hashCode * 59 + this.DecisionRule.GetHashCode();
                 return hashCode;

@@ -1041,10 +1041,10 @@ namespace DALRINOR.TrackTrace.Model {
                     hashCode = hashCode * 59 + this.ExportationInfo.GetHashCode();
                 if (this.ShipmentId != null)
                     hashCode = hashCode * 59 + this.ShipmentId.GetHashCode();
-                // Objects, Seps and ShipmentRelabellings each add the hash of the list instance
-                // itself, not of its items.
+                // Objects, Seps and ShipmentRelabellings each add a hash of their items in order,
+                // so lists that SequenceEqual matches in Equals hash alike.
                 if (this.Objects != null)
-                    hashCode = hashCode * 59 + this.Objects.GetHashCode();
+                    hashCode = hashCode * 59 + this.Objects.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ObjectsQuantity != null)
                     hashCode = hashCode * 59 + this.ObjectsQuantity.GetHashCode();
                 if (this.Observations != null)
@@ -1076,7 +1076,7 @@ namespace DALRINOR.TrackTrace.Model {
                 if (this.Sender != null)
                     hashCode = hashCode * 59 + this.Sender.GetHashCode();
                 if (this.Seps != null)
-                    hashCode = hashCode * 59 + this.Seps.GetHashCode();
+                    hashCode = hashCode * 59 + this.Seps.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ServiceBeginDate != null)
                     hashCode = hashCode * 59 + this.ServiceBeginDate.GetHashCode();
                 if (this.ShipmentMeasurements != null)
@@ -1084,7 +1084,7 @@ namespace DALRINOR.TrackTrace.Model {
                 if (this.ShipmentNumber != null)
                     hashCode = hashCode * 59 + this.ShipmentNumber.GetHashCode();
                 if (this.ShipmentRelabellings != null)
-                    hashCode = hashCode * 59 + this.ShipmentRelabellings.GetHashCode();
+                    hashCode = hashCode * 59 + this.ShipmentRelabellings.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ShippingIndicator != null)
                     hashCode = hashCode * 59 + this.ShippingIndicator.GetHashCode();
                 if (this.SourceNode != null)

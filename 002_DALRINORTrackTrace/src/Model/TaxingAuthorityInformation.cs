@@ -280,13 +280,13 @@ namespace DALRINOR.TrackTrace.Model {
                 if (this.AtSolicitation != null)
                     hashCode = hashCode * 59 + this.AtSolicitation.GetHashCode();
                 if (this.TaxingAuthorityResponses != null)
-                    hashCode = hashCode * 59 + this.TaxingAuthorityResponses.GetHashCode();
+                    hashCode = hashCode * 59 + this.TaxingAuthorityResponses.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.DocumentName != null)
                     hashCode = hashCode * 59 + this.DocumentName.GetHashCode();
                 if (this.Observations != null)
-                    hashCode = hashCode * 59 + this.Observations.GetHashCode();
+                    hashCode = hashCode * 59 + this.Observations.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ReferenceNumber != null)
-                    hashCode = hashCode * 59 + this.ReferenceNumber.GetHashCode();
+                    hashCode = hashCode * 59 + this.ReferenceNumber.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

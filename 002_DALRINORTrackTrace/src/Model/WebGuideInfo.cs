@@ -328,7 +328,7 @@ namespace DALRINOR.TrackTrace.Model {
                 // Remarks held that same string. Such collisions are resolved by Equals.
                 int hashCode = 41;
                 if (this.UsedNumbering != null)
-                    hashCode = hashCode * 59 + this.UsedNumbering.GetHashCode();
+                    hashCode = hashCode * 59 + this.UsedNumbering.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.TypeOfClient != null)
                     hashCode = hashCode * 59 + this.TypeOfClient.GetHashCode();
                 if (this.TotalAmount != null)
