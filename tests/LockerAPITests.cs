@@ -13,6 +13,8 @@ namespace Tests
         {
             await using var stub = await Stub.StartAsync(Data);
             LockerAPI.Init(stub.Url, "lt");
+            // Every call goes through one HttpClient.
+            Assert.Same(LockerAPI.instance.Client, LockerAPI.instance.Client);
 
             Assert.True(await LockerAPI.CreateParcelAsync(new ParcelObject { Number = "N1", Locker = new Locker.API.Model.Locker { Id = 3 } }));
             var listed = Assert.Single(await LockerAPI.GetParcelsAsync());

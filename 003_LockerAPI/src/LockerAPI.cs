@@ -12,15 +12,17 @@ namespace Locker.API
     {
         public static LockerAPI instance;
 
+        private HttpClient client;
+
         /// <summary>
-        /// Each read builds a new HttpClient with the current Token, so a later Init takes effect
-        /// on the next request; every call site gets its own client.
+        /// Built on the first read with this instance's Token and then shared by every call; Init
+        /// makes a new instance, so a later Init takes effect on the next request.
         /// </summary>
         public HttpClient Client
         {
             get
             {
-                return new HttpClient
+                return client ??= new HttpClient
                 {
                     Timeout = TimeSpan.FromSeconds(30),
                     DefaultRequestHeaders = {
@@ -64,7 +66,7 @@ namespace Locker.API
             {
                 // ConfigureAwait(true) resumes on the caller's context, so blocking on this task
                 // from a UI thread can deadlock.
-                HttpResponseMessage response = await instance.Client.GetAsync(instance.BaseAddress + "/parcels").ConfigureAwait(true);
+                using HttpResponseMessage response = await instance.Client.GetAsync(instance.BaseAddress + "/parcels").ConfigureAwait(true);
                 if (response.IsSuccessStatusCode)
                 {
                     return JsonConvert.DeserializeObject<List<ParcelObject>>(await response.Content.ReadAsStringAsync());
@@ -89,7 +91,7 @@ namespace Locker.API
         {
             try
             {
-                HttpResponseMessage response = await instance.Client.GetAsync(instance.BaseAddress + "/parcels/" + id).ConfigureAwait(true);
+                using HttpResponseMessage response = await instance.Client.GetAsync(instance.BaseAddress + "/parcels/" + id).ConfigureAwait(true);
                 if (response.IsSuccessStatusCode)
                 {
                     return JsonConvert.DeserializeObject<ParcelObject>(await response.Content.ReadAsStringAsync());
@@ -129,7 +131,7 @@ namespace Locker.API
                 content.Headers.Remove("Content-Type");
                 content.Headers.Add("Content-Type", "application/json");
 
-                HttpResponseMessage response = await instance.Client.PostAsync(instance.BaseAddress + "/parcels", content).ConfigureAwait(true);
+                using HttpResponseMessage response = await instance.Client.PostAsync(instance.BaseAddress + "/parcels", content).ConfigureAwait(true);
                 if (response.IsSuccessStatusCode)
                 {
                     return true;
@@ -164,7 +166,7 @@ namespace Locker.API
 
                 // With a null Id the URL ends in "/parcels/" and the request goes to the
                 // collection path.
-                HttpResponseMessage response = await instance.Client.PatchAsync(instance.BaseAddress + "/parcels/" + obj.Id, content).ConfigureAwait(true);
+                using HttpResponseMessage response = await instance.Client.PatchAsync(instance.BaseAddress + "/parcels/" + obj.Id, content).ConfigureAwait(true);
                 if (response.IsSuccessStatusCode)
                 {
                     await response.Content.ReadAsStringAsync();

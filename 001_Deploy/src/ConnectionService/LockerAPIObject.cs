@@ -3,6 +3,7 @@ using CALTEVIA.Kern.API;
 using CALTEVIA.Kern.API.Model;
 using Microsoft.Extensions.Logging;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
@@ -20,10 +21,15 @@ namespace ConnectionService
     {
         /// <summary>
         /// Shared by every instance and keyed by API key, so lockers whose names share the same
-        /// prefix also share one token. The plain Dictionary is read and written from parallel loop
-        /// bodies.
+        /// prefix also share one token. It is read and written from parallel loop bodies, hence the
+        /// ConcurrentDictionary.
         /// </summary>
-        private static readonly Dictionary<String, String> Tokens = new Dictionary<String, String>();
+        private static readonly ConcurrentDictionary<String, String> Tokens = new ConcurrentDictionary<String, String>();
+
+        /// <summary>
+        /// One HttpClient for every carrier call; each Client sets its own token per request.
+        /// </summary>
+        private static readonly HttpClient httpClient = new HttpClient();
 
         private Deploy.DB.Locker locker;
         private ILogger<KernAPI> _logger;
@@ -47,7 +53,7 @@ namespace ConnectionService
         {
             try
             {
-                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), null);
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], httpClient, null);
                 var tokenResult = await client.CreateTokenAsync(new LoginModel()
                 {
                     ApiKey = apiKey,
@@ -56,10 +62,8 @@ namespace ConnectionService
                 if (tokenResult != null)
                 {
                     _logger.LogInformation("Login: " + apiKey + " Token received");
-                    // Remove then Add replaces any existing token. Add alone would throw on a
-                    // duplicate key.
-                    Tokens.Remove(apiKey);
-                    Tokens.Add(apiKey, tokenResult.Token);
+                    // Replaces any existing token.
+                    Tokens[apiKey] = tokenResult.Token;
                 }
                 else
                 {
@@ -114,7 +118,7 @@ namespace ConnectionService
         {
             try
             {
-                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), GetToken());
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], httpClient, GetToken());
                 var prebookingMpdels = await client.GetprebookingAsync();
                 if (prebookingMpdels != null)
                 {
@@ -157,9 +161,8 @@ namespace ConnectionService
 
             await Task.WhenAll(parcelModels.Select(async p =>
             {
-                // A new client and a new HttpClient are created per item, each carrying the
-                // current token.
-                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), GetToken());
+                // A new client is created per item, carrying the current token.
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], httpClient, GetToken());
                 var elem = parcels.Find(item => item.Number == p.Codigobarras);
                 if (elem != null)
                 {
@@ -168,7 +171,7 @@ namespace ConnectionService
             }));
             await Task.WhenAll(preParcels.Select(async p =>
             {
-                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), GetToken());
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], httpClient, GetToken());
                 var elem = parcels.Find(item => item.Number == p.CodigoBarras);
                 if (elem != null)
                 {
@@ -498,7 +501,7 @@ namespace ConnectionService
         {
             try
             {
-                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), GetToken());
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], httpClient, GetToken());
                 var reservation = await client.GetreservaAsync();
                 if (reservation != null)
                 {
@@ -522,7 +525,7 @@ namespace ConnectionService
         {
             try
             {
-                var client = new Client(Services.instance._configuration["KernAPIAddress"], new HttpClient(), GetToken());
+                var client = new Client(Services.instance._configuration["KernAPIAddress"], httpClient, GetToken());
                 await client.GetboxconfigurationpluAsync().ConfigureAwait(true);
             }
             catch (ApiException ex)
