@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Installs MariaDB from Debian's packages if absent, starts it, and creates the locker
-# database from 001_Deploy/src/Deploy/DB/schema.sql.
+# database from Deploy/DB/schema.sql.
 set -euo pipefail
 cd "$(dirname "$0")"
 if ! command -v mariadbd >/dev/null; then
@@ -13,4 +13,4 @@ CREATE DATABASE IF NOT EXISTS deploy;
 CREATE USER IF NOT EXISTS 'deploy'@'localhost' IDENTIFIED BY 'deploy';
 GRANT ALL ON deploy.* TO 'deploy'@'localhost';
 SQL
-mariadb deploy < 001_Deploy/src/Deploy/DB/schema.sql
+mariadb deploy < Deploy/DB/schema.sql
