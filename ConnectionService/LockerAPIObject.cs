@@ -119,10 +119,10 @@ namespace ConnectionService
             try
             {
                 var client = new Client(Services.instance._configuration["KernAPIAddress"], httpClient, GetToken());
-                var prebookingMpdels = await client.GetprebookingAsync();
-                if (prebookingMpdels != null)
+                var prebookingModels = await client.GetprebookingAsync();
+                if (prebookingModels != null)
                 {
-                    return prebookingMpdels;
+                    return prebookingModels;
                 }
             }
             catch (ApiException ex)
@@ -140,14 +140,14 @@ namespace ConnectionService
         /// </summary>
         private String GetToken()
         {
-            if (Tokens.ContainsKey(locker.Name.Split("--|", StringSplitOptions.None)[0].Trim()))
+            if (Tokens.ContainsKey(apiKey))
             {
-                return Tokens.GetValueOrDefault(locker.Name.Split("--|", StringSplitOptions.None)[0].Trim());
+                return Tokens.GetValueOrDefault(apiKey);
             }
             // This is a synchronous wait on async work, called from inside parallel loop bodies as
             // well as from async methods.
             Login().Wait();
-            return Tokens.GetValueOrDefault(locker.Name.Split("--|", StringSplitOptions.None)[0].Trim());
+            return Tokens.GetValueOrDefault(apiKey);
         }
 
         /// <summary>
@@ -221,7 +221,7 @@ namespace ConnectionService
                             SinSensores = true,
                             LstMultibulto = new List<LstMultibulto>()
                         };
-                        var o = new List<CALTEVIA.Kern.API.Model.ParcelUpdateModel>() { parcelUpdate };
+                        var o = new List<ParcelUpdateModel>() { parcelUpdate };
                         var s = JsonConvert.SerializeObject(o);
                         _logger.LogInformation("Object: " + s);
                         var result = await client.SetreservaAsync(s);
@@ -273,7 +273,7 @@ namespace ConnectionService
                         SinSensores = true,
                         LstMultibulto = new List<LstMultibulto>()
                     };
-                    var o = new List<CALTEVIA.Kern.API.Model.ParcelUpdateModel>() { parcelUpdate };
+                    var o = new List<ParcelUpdateModel>() { parcelUpdate };
                     var s = JsonConvert.SerializeObject(o);
                     _logger.LogInformation("Object: " + s);
                     var result = await client.SetreservaAsync(s);
@@ -309,7 +309,7 @@ namespace ConnectionService
                         SinSensores = true,
                         LstMultibulto = new List<LstMultibulto>()
                     };
-                    var o = new List<CALTEVIA.Kern.API.Model.ParcelUpdateModel>() { parcelUpdate };
+                    var o = new List<ParcelUpdateModel>() { parcelUpdate };
                     var s = JsonConvert.SerializeObject(o);
                     _logger.LogInformation("Object: " + s);
                     var result = await client.SetreservaAsync(s);
@@ -364,7 +364,7 @@ namespace ConnectionService
                             SinSensores = true,
                             LstMultibulto = new List<LstMultibulto>()
                         };
-                        var o = new List<CALTEVIA.Kern.API.Model.ParcelUpdateModel>() { parcelUpdate };
+                        var o = new List<ParcelUpdateModel>() { parcelUpdate };
                         var s = JsonConvert.SerializeObject(o);
                         _logger.LogInformation("Object: " + s);
                         var result = await client.SetreservaAsync(s);
@@ -409,7 +409,7 @@ namespace ConnectionService
                         SinSensores = true,
                         LstMultibulto = new List<LstMultibulto>()
                     };
-                    var o = new List<CALTEVIA.Kern.API.Model.ParcelUpdateModel>() { parcelUpdate };
+                    var o = new List<ParcelUpdateModel>() { parcelUpdate };
                     var s = JsonConvert.SerializeObject(o);
                     _logger.LogInformation("Object: " + s);
                     var result = await client.SetreservaAsync(s);
@@ -445,7 +445,7 @@ namespace ConnectionService
                         SinSensores = true,
                         LstMultibulto = new List<LstMultibulto>()
                     };
-                    var o = new List<CALTEVIA.Kern.API.Model.ParcelUpdateModel>() { parcelUpdate };
+                    var o = new List<ParcelUpdateModel>() { parcelUpdate };
                     var s = JsonConvert.SerializeObject(o);
                     _logger.LogInformation("Object: " + s);
                     var result = await client.SetreservaAsync(s);
