@@ -122,7 +122,7 @@ namespace Locker.API
 
                 // Null properties are left out of the body, and dates go out in local form without
                 // zone, for example "2024-01-05 14:30:00".
-                string serializedObject = JsonConvert.SerializeObject(obj, Formatting.None, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore, DateFormatString = "yyyy-MM-dd HH:mm:ss" }).ToString();
+                string serializedObject = JsonConvert.SerializeObject(obj, Formatting.None, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore, DateFormatString = "yyyy-MM-dd HH:mm:ss" });
                 Console.WriteLine("[LockerAPI] Create Parcel Dump: " + serializedObject.Length + " chars");
 
                 var content = new StringContent(serializedObject);
@@ -157,7 +157,7 @@ namespace Locker.API
             {
                 Console.WriteLine("[LockerAPI] Update Parcel OBJDump: " + obj?.ToString());
 
-                string serializedObject = JsonConvert.SerializeObject(obj, Formatting.None, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore, DateFormatString = "yyyy-MM-dd HH:mm:ss" }).ToString();
+                string serializedObject = JsonConvert.SerializeObject(obj, Formatting.None, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore, DateFormatString = "yyyy-MM-dd HH:mm:ss" });
                 Console.WriteLine("[LockerAPI] Update Parcel Dump: " + serializedObject.Length + " chars");
 
                 var content = new StringContent(serializedObject);
@@ -173,8 +173,7 @@ namespace Locker.API
                     return true; // Assume that no errors and the body only contains the aftermath result of object in parcel table
                 }
 
-                var str = await response.Content.ReadAsStringAsync();
-                Console.WriteLine("[LockerAPI] Error: " + str);
+                Console.WriteLine("[LockerAPI] Error: " + await response.Content.ReadAsStringAsync());
                 return false;
             }
             catch (Exception e)

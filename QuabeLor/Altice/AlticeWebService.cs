@@ -41,9 +41,7 @@ namespace QuabeLor.Altice
             submission.useSubstitutions = true; 
             submission.recipients = Number ;
             submission.sender = _Nome; 
-            var sendSmsSubmission1 = _sms.sendSmsSubmissionAsync(input, submission).ConfigureAwait(true);
-            ServiceReference1.SubmissionStatus result =  await sendSmsSubmission1;
-            return result;
+            return await _sms.sendSmsSubmissionAsync(input, submission).ConfigureAwait(true);
         }
     }
 }
