@@ -1,6 +1,6 @@
 // Stand-in for the outside servers of the back end: the locker system, the carrier booking API,
 // the operator's SMS gateway and the postal track-and-trace API, all on one web app.
-// Their data comes from the JSON file given at start: dotnet run --project stubs -- --data stubs/data.json
+// Their data comes from the JSON file given at start: dotnet run --project stubs -- --data data.json
 using System.Text.Json.Nodes;
 
 namespace Stubs
